@@ -11,17 +11,13 @@ using Microsoft.Windows.Design;
 using Microsoft.Windows.Design.Features;
 using Microsoft.Windows.Design.Metadata;
 using Microsoft.Windows.Design.PropertyEditing;
-using Microsoft.Windows.Design.Policies;
-using Microsoft.Windows.Design.Interaction;
 using Microsoft.Windows.Design.Model;
-using Microsoft.Windows.Design.Host;
 using System.Windows.Input;
 using Infragistics;
 using Infragistics.Controls.Schedules;
 using Infragistics.Controls.Schedules.Primitives;
 using Infragistics.Controls.Editors.Primitives;
 using Infragistics.AutomationPeers;
-using Infragistics.Controls.Charts;
 using System.Diagnostics;
 namespace Infragistics.Controls.Schedules.XamGanttDesign
 {
