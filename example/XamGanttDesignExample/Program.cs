@@ -30,10 +30,11 @@ namespace XamGanttDesignExample
 			AttributeTable table = ((IProvideAttributeTable)Activator.CreateInstance(storeType)).AttributeTable;
 
 			Console.WriteLine(type.FullName);
-			ToolboxBrowsableAttribute toolbox = table.GetCustomAttributes(type).OfType<ToolboxBrowsableAttribute>().FirstOrDefault();
-			ToolboxCategoryAttribute category = table.GetCustomAttributes(type).OfType<ToolboxCategoryAttribute>().FirstOrDefault();
+			Attribute[] typeAttributes = table.GetCustomAttributes(type).ToArray();
+			ToolboxBrowsableAttribute toolbox = typeAttributes.OfType<ToolboxBrowsableAttribute>().FirstOrDefault();
+			ToolboxCategoryAttribute category = typeAttributes.OfType<ToolboxCategoryAttribute>().FirstOrDefault();
 			Console.WriteLine(toolbox != null && toolbox.Browsable ? "Toolbox: offered under \"" + (category != null ? category.CategoryPath : "") + "\"" : "Toolbox: not offered");
-			foreach (TypeConverterAttribute converter in table.GetCustomAttributes(type).OfType<TypeConverterAttribute>())
+			foreach (TypeConverterAttribute converter in typeAttributes.OfType<TypeConverterAttribute>())
 				Console.WriteLine(Program.Describe(converter));
 
 			foreach (string member in table.GetAttributedMembers(type))
