@@ -18,7 +18,7 @@ namespace XamGanttDesignExample
 		private static int Main(string[] args)
 		{
 			Assembly control = Assembly.Load("InfragisticsWPF.Controls.Schedules.XamGantt");
-			Type type = args.Length == 1 ? control.GetType(args[0]) : null;
+			Type type = args.Length == 1 && args[0] != "" ? control.GetType(args[0]) : null;
 			if (type == null)
 			{
 				Console.WriteLine("The XamGantt control library holds no type named '{0}'.", string.Join(" ", args));
