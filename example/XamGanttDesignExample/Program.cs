@@ -15,6 +15,7 @@ namespace XamGanttDesignExample
 {
 	internal static class Program
 	{
+		[STAThread]
 		private static int Main(string[] args)
 		{
 			Assembly control = Assembly.Load("InfragisticsWPF.Controls.Schedules.XamGantt");
