@@ -155,7 +155,8 @@ namespace Infragistics.Controls.Schedules.XamGanttDesign
 				bool isVS = System.Diagnostics.Process.GetCurrentProcess().MainModule.ModuleName.Equals("devenv.exe");
 				bool supportsToolboxBrowsableBehavior = MetadataStore.ToolboxBrowsableBehaviorType != null;
 				AttributeTableBuilder builder = new AttributeTableBuilder();
-				Type typeElem = typeof(XamGantt);				Assembly asmElem = typeElem.Assembly;
+				Type typeElem = typeof(XamGantt);
+				Assembly asmElem = typeElem.Assembly;
 				Attribute toolboxBrowsableAttrib = null;
 
 				#region Analytics
